@@ -44,7 +44,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                return (global::Microsoft.LightSwitch.IApplication<DataWorkspace>)global::LightSwitchApplication.Application.Current;
+                return global::LightSwitchApplication.Application.Current;
             }
         }
         
@@ -233,7 +233,7 @@ namespace LightSwitchApplication
             static DetailsClass()
             {
                   __SqlAppointmentEntry = new Entry(__SqlAppointment_CreateNew, __SqlAppointment_Created, __SqlAppointment_AllowSaveWithErrors);
-                  global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<SqlAppointment, SqlAppointment.DetailsClass, int>.Entry __SqlAppointment_Id_Entry = (global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<SqlAppointment, SqlAppointment.DetailsClass, int>.Entry)SqlAppointment.DetailsClass.PropertySetProperties.Id;
+                  global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<SqlAppointment, SqlAppointment.DetailsClass, int>.Entry __SqlAppointment_Id_Entry = SqlAppointment.DetailsClass.PropertySetProperties.Id;
             }
             
             private static SqlAppointment __SqlAppointment_CreateNew(global::Microsoft.LightSwitch.Framework.EntitySet<SqlAppointment> es)
@@ -247,10 +247,7 @@ namespace LightSwitchApplication
             
             private static bool __SqlAppointment_AllowSaveWithErrors(SqlAppointment e)
             {
-                
-                bool result = false;
-                
-                return result;
+                return false;
             }
             
             public DetailsClass()
@@ -412,10 +409,7 @@ namespace LightSwitchApplication
                 
                 private static bool _Id_ComputeIsReadOnly(SqlAppointment e)
                 {
-                    
-                    bool result = false;
-                    
-                    return result;
+                    return false;
                 }
                 
                 private static void _Id_Validate(SqlAppointment e, EntityValidationResultsBuilder r)
@@ -443,10 +437,7 @@ namespace LightSwitchApplication
                 
                 private static bool _RowVersion_ComputeIsReadOnly(SqlAppointment e)
                 {
-                    
-                    bool result = false;
-                    
-                    return result;
+                    return false;
                 }
                 
                 private static void _RowVersion_Validate(SqlAppointment e, EntityValidationResultsBuilder r)
@@ -474,10 +465,7 @@ namespace LightSwitchApplication
                 
                 private static bool _Subject_ComputeIsReadOnly(SqlAppointment e)
                 {
-                    
-                    bool result = false;
-                    
-                    return result;
+                    return false;
                 }
                 
                 private static void _Subject_Validate(SqlAppointment e, EntityValidationResultsBuilder r)
@@ -505,10 +493,7 @@ namespace LightSwitchApplication
                 
                 private static bool _Body_ComputeIsReadOnly(SqlAppointment e)
                 {
-                    
-                    bool result = false;
-                    
-                    return result;
+                    return false;
                 }
                 
                 private static void _Body_Validate(SqlAppointment e, EntityValidationResultsBuilder r)
@@ -536,10 +521,7 @@ namespace LightSwitchApplication
                 
                 private static bool _StartTime_ComputeIsReadOnly(SqlAppointment e)
                 {
-                    
-                    bool result = false;
-                    
-                    return result;
+                    return false;
                 }
                 
                 private static void _StartTime_Validate(SqlAppointment e, EntityValidationResultsBuilder r)
@@ -567,10 +549,7 @@ namespace LightSwitchApplication
                 
                 private static bool _EndTime_ComputeIsReadOnly(SqlAppointment e)
                 {
-                    
-                    bool result = false;
-                    
-                    return result;
+                    return false;
                 }
                 
                 private static void _EndTime_Validate(SqlAppointment e, EntityValidationResultsBuilder r)
@@ -598,10 +577,7 @@ namespace LightSwitchApplication
                 
                 private static bool _IsAllDayEvent_ComputeIsReadOnly(SqlAppointment e)
                 {
-                    
-                    bool result = false;
-                    
-                    return result;
+                    return false;
                 }
                 
                 private static void _IsAllDayEvent_Validate(SqlAppointment e, EntityValidationResultsBuilder r)
@@ -629,10 +605,7 @@ namespace LightSwitchApplication
                 
                 private static bool _RecurrencePattern_ComputeIsReadOnly(SqlAppointment e)
                 {
-                    
-                    bool result = false;
-                    
-                    return result;
+                    return false;
                 }
                 
                 private static void _RecurrencePattern_Validate(SqlAppointment e, EntityValidationResultsBuilder r)
