@@ -41,11 +41,9 @@ namespace ScheduleViewClassLibrary
         public List<Appointment> _CoreAppointments;
         public void GetLSAppointments(System.Collections.IEnumerable svAppts)
         {
-            Appointment a;
             foreach (LightSwitchApplication.SqlAppointment sva in svAppts)
             {
-                a = MakeAppointment(sva);
-                _CoreAppointments.Add(a);
+                _CoreAppointments.Add(MakeAppointment(sva));
             }
 
             this.Dispatcher.BeginInvoke(() =>
@@ -70,7 +68,7 @@ namespace ScheduleViewClassLibrary
 
             if (sva.RecurrencePattern != null)
             {
-                RecurrencePattern pattern = new RecurrencePattern();
+                RecurrencePattern pattern;
                 RecurrencePatternHelper.TryParseRecurrencePattern(sva.RecurrencePattern, out pattern);
 
                 appt.RecurrenceRule = new RecurrenceRule(pattern);
